@@ -10,6 +10,20 @@ namespace TheLocalBay
 
 		#region  Event Handlers
 
+		private void SettingsForm_Load(object sender, EventArgs e)
+		{
+			KATMagTxtBox.Text = Interaction.GetSetting("TheLocalBay", "Settings", "KAT", "");
+			TPBMagTxtBox.Text = Interaction.GetSetting("TheLocalBay", "Settings", "TPB", "");
+			BITMagTxtBox.Text = Interaction.GetSetting("TheLocalBay", "Settings", "BIT", "");
+		}
+
+		private void SettingsForm_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			Interaction.SaveSetting("TheLocalBay", "Settings", "KAT", KATMagTxtBox.Text);
+			Interaction.SaveSetting("TheLocalBay", "Settings", "TPB", TPBMagTxtBox.Text);
+			Interaction.SaveSetting("TheLocalBay", "Settings", "BIT", BITMagTxtBox.Text);
+		}
+
 		/// <summary>
 		/// All three browse buttons share one dialog, so its last selection carries over between
 		/// them.
