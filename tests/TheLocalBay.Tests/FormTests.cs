@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -48,6 +49,30 @@ namespace TheLocalBay.Tests
 
 			Assert.Equal(2, code);
 			Assert.Empty(Application.OpenForms);
+		}
+
+		[Fact]
+		public void AboutShowsTheAssemblysDetailsAndItsInfoText()
+		{
+			Assembly program = typeof(AboutForm).Assembly;
+			using (AboutForm form = new AboutForm()) {
+				form.Show();
+
+				Assert.Equal(program.GetCustomAttribute<AssemblyCompanyAttribute>().Company, form.Controls["companyName"].Text);
+				Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product, form.Controls["productName"].Text);
+				Assert.Equal("Version " + program.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion, form.Controls["versionText"].Text);
+				Assert.NotEmpty(form.Controls["infoTextBox"].Text);
+			}
+		}
+
+		[Fact]
+		public void HelpShowsTheSearchQueryText()
+		{
+			using (HelpForm form = new HelpForm()) {
+				form.Show();
+
+				Assert.NotEmpty(form.Controls["label2"].Text);
+			}
 		}
 	}
 }
