@@ -6,14 +6,11 @@ namespace msclr.interop
 	internal static unsafe class Module1
 	{
 		/// <summary>
-		/// Frees a native buffer; a null pointer does nothing.
+		/// Frees a native buffer; FreeHGlobal does nothing for a null pointer.
 		/// </summary>
 		public static void operator_delete_vec(void* ptr)
 		{
-			if (ptr != null)
-			{
-				Marshal.FreeHGlobal((IntPtr)ptr);
-			}
+			Marshal.FreeHGlobal((IntPtr)ptr);
 		}
 	}
 }
