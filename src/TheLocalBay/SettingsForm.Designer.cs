@@ -32,7 +32,7 @@ namespace TheLocalBay
 		private TextBox KATMagTxtBox;
 		private Button KATDlgBtn;
 		private Label label2;
-		private Button TBPDlgBtn;
+		private Button TPBDlgBtn;
 		private TextBox TPBMagTxtBox;
 		private Label label3;
 		private Button BITDlgBtn;
@@ -47,7 +47,7 @@ namespace TheLocalBay
 			this.KATMagTxtBox = new TextBox();
 			this.KATDlgBtn = new Button();
 			this.label2 = new Label();
-			this.TBPDlgBtn = new Button();
+			this.TPBDlgBtn = new Button();
 			this.TPBMagTxtBox = new TextBox();
 			this.label3 = new Label();
 			this.BITDlgBtn = new Button();
@@ -103,20 +103,20 @@ namespace TheLocalBay
 			this.label2.TabIndex = 6;
 			this.label2.Text = "ThePirateBay Magnet File Location:";
 			// 
-			// TBPDlgBtn
+			// TPBDlgBtn
 			// 
-			this.TBPDlgBtn.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.TBPDlgBtn.FlatAppearance.BorderColor = Color.Gray;
-			this.TBPDlgBtn.FlatStyle = FlatStyle.Flat;
-			this.TBPDlgBtn.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.TBPDlgBtn.ForeColor = Color.DarkSlateGray;
-			this.TBPDlgBtn.Location = new Point(295, 77);
-			this.TBPDlgBtn.Name = "TBPDlgBtn";
-			this.TBPDlgBtn.Size = new Size(78, 21);
-			this.TBPDlgBtn.TabIndex = 5;
-			this.TBPDlgBtn.Text = "Browse ...";
-			this.TBPDlgBtn.UseVisualStyleBackColor = true;
-			this.TBPDlgBtn.Click += new EventHandler(this.TBPDlgBtn_Click);
+			this.TPBDlgBtn.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+			this.TPBDlgBtn.FlatAppearance.BorderColor = Color.Gray;
+			this.TPBDlgBtn.FlatStyle = FlatStyle.Flat;
+			this.TPBDlgBtn.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.TPBDlgBtn.ForeColor = Color.DarkSlateGray;
+			this.TPBDlgBtn.Location = new Point(295, 77);
+			this.TPBDlgBtn.Name = "TPBDlgBtn";
+			this.TPBDlgBtn.Size = new Size(78, 21);
+			this.TPBDlgBtn.TabIndex = 5;
+			this.TPBDlgBtn.Text = "Browse ...";
+			this.TPBDlgBtn.UseVisualStyleBackColor = true;
+			this.TPBDlgBtn.Click += new EventHandler(this.TPBDlgBtn_Click);
 			// 
 			// TPBMagTxtBox
 			// 
@@ -172,7 +172,7 @@ namespace TheLocalBay
 			this.Controls.Add(this.BITDlgBtn);
 			this.Controls.Add(this.BITMagTxtBox);
 			this.Controls.Add(this.label2);
-			this.Controls.Add(this.TBPDlgBtn);
+			this.Controls.Add(this.TPBDlgBtn);
 			this.Controls.Add(this.TPBMagTxtBox);
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.KATDlgBtn);

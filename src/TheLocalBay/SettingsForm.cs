@@ -36,7 +36,7 @@ namespace TheLocalBay
 			}
 		}
 
-		private void TBPDlgBtn_Click(object sender, EventArgs e)
+		private void TPBDlgBtn_Click(object sender, EventArgs e)
 		{
 			if (FileDialog.ShowDialog() == DialogResult.OK) {
 				TPBMagTxtBox.Text = FileDialog.FileName;
