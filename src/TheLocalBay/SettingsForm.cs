@@ -1,6 +1,5 @@
 using System;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 
 namespace TheLocalBay

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security.Permissions;
 
 namespace msclr.interop
 {
@@ -99,9 +96,9 @@ namespace msclr.interop
 		{
 			// StringToHGlobalUni yields IntPtr.Zero for a null string, so there is nothing to
 			// free.
-			if (_ip != System.IntPtr.Zero)
+			if (_ip != IntPtr.Zero)
 			{
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(_ip);
+				Marshal.FreeHGlobal(_ip);
 			}
 		}
 
