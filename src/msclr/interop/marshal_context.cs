@@ -28,9 +28,9 @@ namespace msclr.interop
 		private void cleanup_clean_up_list()
 		{
 			IDisposable id;
-			foreach (var temp_id in _clean_up_list)
+			foreach (var node in _clean_up_list)
 			{
-				id = temp_id as IDisposable;
+				id = node as IDisposable;
 				if (id != null)
 				{
 					id.Dispose();
@@ -63,7 +63,7 @@ namespace msclr.interop
 
 		private unsafe void free_buffer()
 		{
-			Module1.operator_delete_vec((void*)this._ptr);
+			Module1.operator_delete_vec(this._ptr);
 		}
 
 		protected virtual void Dispose(bool disposeManagedResources)
